@@ -1,0 +1,7 @@
+namespace Belveza.Sharepoint
+{
+    public enum CustomFieldType
+    {
+        Text
+    }
+}
