@@ -17,9 +17,8 @@ namespace Belveza.Sharepoint
         {
             var webRequest = base.GetWebRequest(address);
             // Only HTTP requests can carry cookies; other request types pass through unchanged.
-            if (webRequest is HttpWebRequest)
+            if (webRequest is HttpWebRequest httpRequest)
             {
-                var httpRequest = (HttpWebRequest)webRequest;
                 // Requests share this container, so cookies the server sets return on later
                 // requests.
                 httpRequest.CookieContainer = m_container;
